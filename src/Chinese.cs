@@ -358,9 +358,7 @@ namespace Bellanor.Netwars.Localization
 			Texts.Add("info_short_5", "供水系统-攻击民用基础设施");
 			Texts.Add("netwars_full_5_1", "设想：大战肆虐，但你身处其中-自己尚未发觉！\n与网络武器经销商会面，并观看你和你的计算机如何沦为电子战争的一部分。这种特定的交互体验将澄清一件事：现实世界中并无虚拟可言！");
 			Texts.Add("dialogue_c09_01_00", "谁能想到有一天你会花钱请我们故意侵入你们呢？");
-			// The menu_label_ entries are read by key, so which word shows on which button depends
-			// only on the key the menu requests.
-			Texts.Add("menu_label_no", "是");
+			Texts.Add("menu_label_no", "否");
 			Texts.Add("label_c02_01_07", "向右滑动以返回");
 			Texts.Add("label_c02_01_04", "向下拖动以访问菜单");
 			Texts.Add("popup_profile_07", "最后一条信息: 今天上午3:15");
@@ -369,7 +367,7 @@ namespace Bellanor.Netwars.Localization
 			Texts.Add("popup_smshannah_03", "上午08:02 <<");
 			Texts.Add("popup_mailmax_02", "变声者");
 			Texts.Add("chapter_desc_6", "蓝队");
-			Texts.Add("menu_label_yes", "否");
+			Texts.Add("menu_label_yes", "是");
 			Texts.Add("dialogue_c07_02_00", "那就好！大家好运，别让我失望。");
 			Texts.Add("chapter_desc_4", "龙葵");
 			Texts.Add("info_desc_2", "震网病毒-第一个网络武器");
