@@ -367,9 +367,7 @@ namespace Bellanor.Netwars.Localization
 			Texts.Add("menu_label_reset", "Reset Progress");
 			Texts.Add("popup_profile_26", "Arash Nedjal");
 			Texts.Add("dialogue_c04_09_00", "Mum, do I really have to...");
-			// Lookups must use exactly this casing, "dialogue_C03_01_00", because the default
-			// comparer is case-sensitive.
-			Texts.Add("dialogue_C03_01_00", "Morning Max.");
+			Texts.Add("dialogue_c03_01_00", "Morning Max.");
 			Texts.Add("info_full_2_1", "Stuxnet is a computer worm developed by the USA and Israel, which was used to manipulate the Iranian uranium enrichment facility in Natanz. The program took over the controls of the centrifuges, randomly accelerating and then decelerating their rotation speeds until the centrifuges were destroyed. In 2010, the worm made its way out of the closed off nuclear facilities and onto the internet via a USB stick, where it infected countless computers and was finally discovered. Stuxnet is considered the most elaborate example of cyberwarfare to date.");
 			Texts.Add("label_c10_03_02", "Rafik");
 			// A trailing "\n " stays part of the value and affects how the text is laid out below

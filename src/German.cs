@@ -243,7 +243,7 @@ namespace Bellanor.Netwars.Localization
             Texts.Add("popup_pappilon_09", "#Cyberkrieg #BlackFlag #Papillon #Internetkriminalität #Cyberterrorismus #Computervirus");
 
             // Dialogue 
-            Texts.Add("dialogue_C03_01_00", "Morgen, Max.");
+            Texts.Add("dialogue_c03_01_00", "Morgen, Max.");
             Texts.Add("dialogue_c03_01_01", "Warst du etwa die ganze Nacht hier, Rafik?");
             Texts.Add("dialogue_c03_01_02", "Ich konnte nicht schlafen.");
             Texts.Add("dialogue_c03_01_03", "Hast du schon die Nachrichten gehört?");

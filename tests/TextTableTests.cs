@@ -74,4 +74,14 @@ public class TextTableTests
             Assert.True(missing.Count == 0, $"{name} lacks [{string.Join(", ", missing)}]");
         }
     }
+
+    [Fact]
+    public void EveryKeyIsLowerCase()
+    {
+        foreach (var (name, texts) in Tables)
+        {
+            var cased = texts.Keys.Where(key => key != key.ToLowerInvariant()).ToList();
+            Assert.True(cased.Count == 0, $"{name} has [{string.Join(", ", cased)}]");
+        }
+    }
 }
