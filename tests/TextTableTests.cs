@@ -84,4 +84,14 @@ public class TextTableTests
             Assert.True(cased.Count == 0, $"{name} has [{string.Join(", ", cased)}]");
         }
     }
+
+    [Fact]
+    public void FactPageFiveGoesOnWhereItsFirstPartEnds()
+    {
+        foreach (var (name, texts) in Tables)
+        {
+            var firstPart = texts["info_full_5_1"];
+            Assert.True(!texts["info_full_5_2"].Contains(firstPart.Substring(firstPart.Length - 10)), name);
+        }
+    }
 }
