@@ -43,7 +43,7 @@ namespace Bellanor.Netwars.Localization
 			Texts.Add("popup_profile_28", "嘿，来看看这个。这个真疯狂！哈哈！");
 			Texts.Add("dialogue_c11_01_00", "我的上帝，这是真的吗？怎么可能这么快？");
 			Texts.Add("label_c04_04_01", "你要是敢做任何伤害我家人的事情，我会让你付出代价。");
-			Texts.Add("label_c10_02_04", "?Ein Cyberangriff auf mehrere Stellwerke des norwegischen Eisenbahnnetzes konnte dank des frühzeitigen Eingreifens von IT-Sicherheitsleuten vereitelt werden. Laut den Verantwortlichen bleibt allerdings die Angst bestehen, es könne zu einem erneuten Manipulationsversuch von Zugsicherungssystemen kommen.?");
+			Texts.Add("label_c10_02_04", "由于IT安全人员及早介入，一起针对挪威铁路网多个信号站的网络攻击被成功挫败。但据负责人称，人们仍然担心有人会再次企图操纵列车安全系统。");
 			Texts.Add("info_short_9", "0");
 			Texts.Add("netwars_full_header_1", "netwars 互联网隐私策略");
 			// A long value with several "\n\n" pairs holds blank lines between paragraphs. Keep

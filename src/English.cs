@@ -301,7 +301,7 @@ namespace Bellanor.Netwars.Localization
 			Texts.Add("popup_profile_28", "Hey, check this out. That's some crazy shit! LMFAO!");
 			Texts.Add("dialogue_c11_01_00", "My God. Would this really be possible? That it could happen so quickly.");
 			Texts.Add("label_c04_04_01", "You do anything to harm my family, and I will make you pay.");
-			Texts.Add("label_c10_02_04", "Ein Cyberangriff auf mehrere Stellwerke des norwegischen Eisenbahnnetzes konnte dank des frühzeitigen Eingreifens von IT-Sicherheitsleuten vereitelt werden. Laut den Verantwortlichen bleibt allerdings die Angst bestehen, es könne zu einem erneuten Manipulationsversuch von Zugsicherungssystemen kommen.");
+			Texts.Add("label_c10_02_04", "A cyber attack on several signal boxes of the Norwegian railway network was thwarted thanks to the early intervention of IT security staff. According to those in charge, however, fears remain of a renewed attempt to manipulate train protection systems.");
 			Texts.Add("info_short_9", "Power plants");
 			Texts.Add("netwars_full_header_1", "netwars data protection guidelines");
 			// This is a multi-paragraph in-story letter, kept as a single value.

@@ -454,7 +454,7 @@ namespace Bellanor.Netwars.Localization
         Texts.Add("label_c04_04_01","Como le hagas algo a mi familia, iré a por ti.");
         // Stored unchanged as the value for this key. Lookup returns it exactly as written, like
         // every other entry.
-        Texts.Add("label_c10_02_04","?Ein Cyberangriff auf mehrere Stellwerke des norwegischen Eisenbahnnetzes konnte dank des frühzeitigen Eingreifens von IT-Sicherheitsleuten vereitelt werden. Laut den Verantwortlichen bleibt allerdings die Angst bestehen, es könne zu einem erneuten Manipulationsversuch von Zugsicherungssystemen kommen.?");
+        Texts.Add("label_c10_02_04","Gracias a la rápida intervención de expertos en seguridad informática, se ha frustrado un ciberataque contra varios puestos de señalización de la red ferroviaria noruega. Sin embargo, según los responsables, persiste el temor a un nuevo intento de manipular los sistemas de seguridad de los trenes.");
         Texts.Add("info_short_9","Central électrica");
         Texts.Add("netwars_full_header_1","netwars  directiva de protección de datos");
         // Contact details and line breaks are part of the story mail as displayed. Each "\n\n"

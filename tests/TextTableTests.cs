@@ -94,4 +94,11 @@ public class TextTableTests
             Assert.True(!texts["info_full_5_2"].Contains(firstPart.Substring(firstPart.Length - 10)), name);
         }
     }
+
+    [Fact]
+    public void OnlyGermanTellsTheRailwayNewsInGerman()
+    {
+        foreach (var (name, texts) in Tables)
+            Assert.True(texts["label_c10_02_04"].Contains("Cyberangriff") == (name == "German"), name);
+    }
 }
