@@ -505,7 +505,7 @@ namespace Bellanor.Netwars.Localization
             Texts.Add("info_short_4", "Cyber War Games");
             Texts.Add("info_short_3", "EVA");
             Texts.Add("info_short_8", "Stromausfall");
-            Texts.Add("info_short_9", "Kraktwerke");
+            Texts.Add("info_short_9", "Kraftwerke");
             Texts.Add("info_short_7", "Cyber War");
 
             // Comic Popups Text

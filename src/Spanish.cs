@@ -455,7 +455,7 @@ namespace Bellanor.Netwars.Localization
         // Stored unchanged as the value for this key. Lookup returns it exactly as written, like
         // every other entry.
         Texts.Add("label_c10_02_04","Gracias a la rápida intervención de expertos en seguridad informática, se ha frustrado un ciberataque contra varios puestos de señalización de la red ferroviaria noruega. Sin embargo, según los responsables, persiste el temor a un nuevo intento de manipular los sistemas de seguridad de los trenes.");
-        Texts.Add("info_short_9","Central électrica");
+        Texts.Add("info_short_9","Central eléctrica");
         Texts.Add("netwars_full_header_1","netwars  directiva de protección de datos");
         // Contact details and line breaks are part of the story mail as displayed. Each "\n\n"
         // produces a blank line between blocks.
