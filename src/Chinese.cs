@@ -102,8 +102,6 @@ namespace Bellanor.Netwars.Localization
 			Texts.Add("menu_label_reset", "复位进度");
 			Texts.Add("popup_profile_26", "阿拉什.尼杰尔");
 			Texts.Add("dialogue_c04_09_00", "妈妈，我真的得……");
-			// This key starts with an upper-case "C", unlike its neighbours. With the
-			// case-sensitive comparer, only a lookup spelled the same way finds it.
 			Texts.Add("dialogue_c03_01_00", "早，马克斯。");
 			Texts.Add("info_full_2_1", "震网病毒是由美国和以色列开发的计算机蠕虫，该病毒最初用于操控位于伊朗纳坦兹的浓缩铀设施。程序接管离心机的控制器后，随机提高并随后降低其旋转速度，并最终摧毁离心机。2010年，该蠕虫通过USB接入装置从被隔绝的核设施中扩散出来，随后感染无数电脑并最终被发现。震网病毒至今被认为是网路入侵战的经典案例。");
 			Texts.Add("label_c10_03_02", "拉菲克");

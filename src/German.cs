@@ -414,7 +414,6 @@ namespace Bellanor.Netwars.Localization
             Texts.Add("label_c10_02_01", " Eilmeldung: Die Wasserversorgung von Oslo scheint das Ziel eines Cyberangriffs geworden zu sein. Nord- und südöstliche Stadtgebiete sind momentan ohne fließendes Wasser. Die Behörden vermuten eine terroristische Gruppierung hinter dem Angriff.");
             Texts.Add("label_c10_02_02", "Krankenhäuser und Pflegestationen in ganz Oslo stellen auf Notversorgung mit Wasser um. Es wird befürchtet, dass ältere und kritische Patienten gefährdet sind.");
             Texts.Add("label_c10_02_03", "Nach einem Cyberangriff auf den zentralen Leitstand wurden als Vorsichtsmaßnahme alle Zuleitungen der Trink- und Nutzwasserversorgung bis auf Weiteres vollständig geschlossen.");
-            // The value is the text "0", not a number. Callers receive it as a string.
             Texts.Add("label_c10_02_04", "Ein Cyberangriff auf mehrere Stellwerke des norwegischen Eisenbahnnetzes konnte dank des frühzeitigen Eingreifens von IT-Sicherheitsleuten vereitelt werden. Laut den Verantwortlichen bleibt allerdings die Angst bestehen, es könne zu einem erneuten Manipulationsversuch von Zugsicherungssystemen kommen.");
 
             Texts.Add("label_c10_03_00", "Ziele...");

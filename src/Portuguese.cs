@@ -355,9 +355,6 @@ namespace Bellanor.Netwars.Localization {
             Texts.Add("menu_label_reset", "Reinicio do progresso da história");
             Texts.Add("popup_profile_26", "Arash Nedjal");
             Texts.Add("dialogue_c04_09_00", "Mãe, eu tenho mesmo que...");
-            // This key starts "dialogue_C" with a capital C, unlike the other dialogue keys.
-            // Because lookup is case-sensitive, only a request spelled with that same capital
-            // letter finds this entry.
             Texts.Add("dialogue_c03_01_00", "Bom dia, Max.");
             Texts.Add("info_full_2_1", "O Stuxnet é um worm de computador desenvolvido pelos EUA e por Israel que foi usado para manipular as instalações de enriquecimento de urânio iranianas em Natanz. O programa assumiu o controle das centrífugas, acelerando e desacelerando aleatoriamente as velocidades de rotação destas até que fossem destruídas. Em 2010, esse worm conseguiu sair da instalação nuclear fechada, por meio de um cartão USB, e caiu na Internet, onde infectou uma infinidade de computadores até ser enfim descoberto. O caso Stuxnet é considerado o exemplo mais elaborado de guerra cibernética até hoje.");
             Texts.Add("label_c10_03_02", "Rafik");

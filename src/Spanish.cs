@@ -357,8 +357,6 @@ namespace Bellanor.Netwars.Localization
         Texts.Add("menu_label_reset","Reinicio del progresso dentro de la historia");
         Texts.Add("popup_profile_26","Arash Nedjal");
         Texts.Add("dialogue_c04_09_00","Mamá, ¿de verdad tengo que...?");
-        // This key starts with an uppercase "C", unlike the other dialogue keys. Because the
-        // comparer is case-sensitive, a lookup must use exactly this spelling.
         Texts.Add("dialogue_c03_01_00","Buenos días, Max.");
         Texts.Add("info_full_2_1","Stuxnet es un gusano informático que desarrollaron EE. UU. e Israel para manipular la planta de enriquecimiento de uranio iraní de Natanz. El programa se hizo con el control de las centrifugadoras y aceleró y desaceleró aleatoriamente sus velocidades de rotación hasta destruirlas. El gusano salió de las instalaciones nucleares en 2010 a través de una memoria USB y se propagó por infinidad de ordenadores a través de Internet hasta que finalmente fue descubierto. Stuxnet es considerado el ejemplo de ciberguerra más elaborado hasta la fecha.");
         Texts.Add("label_c10_03_02","Rafik");
